@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Management;
+
+namespace Dorleren.Watch.Configuration
+{
+    public class DorlerenWatchConfiguration
+    {
+        public DorlerenWatchConfiguration() { }
+
+        public DorlerenWatchConfiguration(String path) { }
+    }
+
+    public class DorlerenWatch
+    {
+        public String DeviceID { get; private set; }
+
+        public String Description { get; private set; }
+
+        public DorlerenWatch(String DeviceID, String Description)
+        {
+            // Keeps the fifth '#'-separated part up to its first '&'. An ID with fewer than five
+            // parts throws IndexOutOfRangeException.
+            this.DeviceID = DeviceID.Split(new[] { '#' })[4].Split(new[] { '&' })[0];
+
+            this.Description = Description;
+        }
+
+        // http://stackoverflow.com/questions/5620450/query-the-device-manager-for-devices-eg
+
+        public static List<DorlerenWatch> DetectWatches()
+        {
+            List<DorlerenWatch> list = new List<DorlerenWatch>();
+
+            String Query = "Select * From Win32_PnPEntity";
+
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher(Query);
+
+            ManagementObjectCollection collection = searcher.Get();
+
+            foreach (ManagementObject device in collection)
+            {
+                // Devices with a null Manufacturer are skipped.
+                Object val = device.Properties["Manufacturer"].Value;
+
+                // The match is case-insensitive and on the whole Manufacturer string, so every
+                // device entry the maker reports is listed, not only the watches.
+                if (val != null && val.ToString().Equals("Dorleren", StringComparison.OrdinalIgnoreCase))
+                {
+                    // Throws if DeviceID or Description is null.
+                    list.Add(new DorlerenWatch(device.Properties["DeviceID"].Value.ToString(), device.Properties["Description"].Value.ToString()));
+                }
+            }
+
+            // Releases the WMI objects. The searcher itself is not disposed.
+            collection.Dispose();
+
+            return list;
+        }
+    }
+}
