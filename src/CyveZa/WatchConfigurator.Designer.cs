@@ -30,6 +30,240 @@ namespace CyveZa
 		private global::System.Windows.Forms.TreeView treeViewDataPages;
 		private global::System.Windows.Forms.NumericUpDown numericUpDownFitnessAutoLapDistance;
 		private global::Dorleren.Watch.Configuration.WatchDisplay displayDataPages;
+		private global::System.Windows.Forms.ComboBox comboBoxFitnessAutoLap;
+		private global::System.Windows.Forms.ContextMenuStrip contextMenuDataPages;
+		private global::System.Windows.Forms.ToolStripMenuItem menuAdd;
+		private global::System.Windows.Forms.ToolStripMenuItem menuRemove;
+		private global::System.Windows.Forms.ToolStripMenuItem menuCut;
+		private global::System.Windows.Forms.ToolStripMenuItem menuCopy;
+		private global::System.Windows.Forms.ToolStripMenuItem menuPaste;
+		public WatchConfigurator(global::Dorleren.Watch.Configuration.Profile profile)
+		{
+			activeProfile = profile;
+			InitializeComponent();
+			loadPageTypes(comboBoxDataPageType);
+			loadFitnessAutoLapTypes(comboBoxFitnessAutoLap);
+			// Attached once the list is filled, so that filling it does not store its first mode
+			// in the profile.
+			this.comboBoxFitnessAutoLap.SelectedIndexChanged += new global::System.EventHandler(this.comboBoxFitnessAutoLap_SelectedIndexChanged);
+			updateUIData();
+		}
+		private void InitializeComponent()
+		{
+			this.components = new global::System.ComponentModel.Container();
+			this.treeViewDataPages = new global::System.Windows.Forms.TreeView();
+			this.contextMenuDataPages = new global::System.Windows.Forms.ContextMenuStrip(this.components);
+			this.menuAdd = new global::System.Windows.Forms.ToolStripMenuItem();
+			this.menuRemove = new global::System.Windows.Forms.ToolStripMenuItem();
+			this.menuCut = new global::System.Windows.Forms.ToolStripMenuItem();
+			this.menuCopy = new global::System.Windows.Forms.ToolStripMenuItem();
+			this.menuPaste = new global::System.Windows.Forms.ToolStripMenuItem();
+			this.displayDataPages = new global::Dorleren.Watch.Configuration.WatchDisplay();
+			this.labelDataPageType = new global::System.Windows.Forms.Label();
+			this.comboBoxDataPageType = new global::System.Windows.Forms.ComboBox();
+			this.labelDataField1 = new global::System.Windows.Forms.Label();
+			this.comboBoxDataField1 = new global::System.Windows.Forms.ComboBox();
+			this.labelDataField2 = new global::System.Windows.Forms.Label();
+			this.comboBoxDataField2 = new global::System.Windows.Forms.ComboBox();
+			this.labelDataField3 = new global::System.Windows.Forms.Label();
+			this.comboBoxDataField3 = new global::System.Windows.Forms.ComboBox();
+			this.comboBoxFitnessAutoLap = new global::System.Windows.Forms.ComboBox();
+			this.numericUpDownFitnessAutoLapDistance = new global::System.Windows.Forms.NumericUpDown();
+			this.contextMenuDataPages.SuspendLayout();
+			((global::System.ComponentModel.ISupportInitialize)(this.numericUpDownFitnessAutoLapDistance)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// treeViewDataPages
+			// 
+			this.treeViewDataPages.ContextMenuStrip = this.contextMenuDataPages;
+			this.treeViewDataPages.HideSelection = false;
+			this.treeViewDataPages.Location = new global::System.Drawing.Point(12, 12);
+			this.treeViewDataPages.Name = "treeViewDataPages";
+			this.treeViewDataPages.Size = new global::System.Drawing.Size(220, 488);
+			this.treeViewDataPages.TabIndex = 0;
+			this.treeViewDataPages.BeforeCollapse += new global::System.Windows.Forms.TreeViewCancelEventHandler(this.treeViewDataPages_BeforeCollapse);
+			this.treeViewDataPages.AfterSelect += new global::System.Windows.Forms.TreeViewEventHandler(this.treeViewDataPages_AfterSelect);
+			this.treeViewDataPages.NodeMouseClick += new global::System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewDataPages_NodeMouseClick);
+			// 
+			// contextMenuDataPages
+			// 
+			this.contextMenuDataPages.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
+			this.menuAdd,
+			this.menuRemove,
+			this.menuCut,
+			this.menuCopy,
+			this.menuPaste});
+			this.contextMenuDataPages.Name = "contextMenuDataPages";
+			// 
+			// menuAdd
+			// 
+			this.menuAdd.Name = "menuAdd";
+			this.menuAdd.Text = "Add";
+			this.menuAdd.Click += new global::System.EventHandler(this.menuAdd_Click);
+			// 
+			// menuRemove
+			// 
+			this.menuRemove.Name = "menuRemove";
+			this.menuRemove.Text = "Remove";
+			this.menuRemove.Click += new global::System.EventHandler(this.menuRemove_Click);
+			// 
+			// menuCut
+			// 
+			this.menuCut.Name = "menuCut";
+			this.menuCut.Text = "Cut";
+			this.menuCut.Click += new global::System.EventHandler(this.menuCut_Click);
+			// 
+			// menuCopy
+			// 
+			this.menuCopy.Name = "menuCopy";
+			this.menuCopy.Text = "Copy";
+			this.menuCopy.Click += new global::System.EventHandler(this.menuCopy_Click);
+			// 
+			// menuPaste
+			// 
+			this.menuPaste.Name = "menuPaste";
+			this.menuPaste.Text = "Paste";
+			this.menuPaste.Click += new global::System.EventHandler(this.menuPaste_Click);
+			// 
+			// displayDataPages
+			// 
+			this.displayDataPages.Location = new global::System.Drawing.Point(238, 6);
+			this.displayDataPages.Name = "displayDataPages";
+			this.displayDataPages.Size = new global::System.Drawing.Size(500, 500);
+			this.displayDataPages.TabIndex = 1;
+			// 
+			// labelDataPageType
+			// 
+			this.labelDataPageType.AutoSize = true;
+			this.labelDataPageType.Location = new global::System.Drawing.Point(744, 20);
+			this.labelDataPageType.Name = "labelDataPageType";
+			this.labelDataPageType.Text = "Data page type";
+			// 
+			// comboBoxDataPageType
+			// 
+			this.comboBoxDataPageType.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxDataPageType.Location = new global::System.Drawing.Point(744, 40);
+			this.comboBoxDataPageType.Name = "comboBoxDataPageType";
+			this.comboBoxDataPageType.Size = new global::System.Drawing.Size(200, 21);
+			this.comboBoxDataPageType.TabIndex = 2;
+			this.comboBoxDataPageType.SelectedIndexChanged += new global::System.EventHandler(this.comboBoxDataPageType_SelectedIndexChanged);
+			// 
+			// labelDataField1
+			// 
+			this.labelDataField1.AutoSize = true;
+			this.labelDataField1.Location = new global::System.Drawing.Point(744, 110);
+			this.labelDataField1.Name = "labelDataField1";
+			// 
+			// comboBoxDataField1
+			// 
+			this.comboBoxDataField1.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxDataField1.Location = new global::System.Drawing.Point(744, 130);
+			this.comboBoxDataField1.Name = "comboBoxDataField1";
+			this.comboBoxDataField1.Size = new global::System.Drawing.Size(200, 21);
+			this.comboBoxDataField1.TabIndex = 3;
+			this.comboBoxDataField1.SelectedIndexChanged += new global::System.EventHandler(this.comboBoxDataField1_SelectedIndexChanged);
+			// 
+			// labelDataField2
+			// 
+			this.labelDataField2.AutoSize = true;
+			this.labelDataField2.Location = new global::System.Drawing.Point(744, 230);
+			this.labelDataField2.Name = "labelDataField2";
+			// 
+			// comboBoxDataField2
+			// 
+			this.comboBoxDataField2.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxDataField2.Location = new global::System.Drawing.Point(744, 250);
+			this.comboBoxDataField2.Name = "comboBoxDataField2";
+			this.comboBoxDataField2.Size = new global::System.Drawing.Size(200, 21);
+			this.comboBoxDataField2.TabIndex = 4;
+			this.comboBoxDataField2.SelectedIndexChanged += new global::System.EventHandler(this.comboBoxDataField2_SelectedIndexChanged);
+			// 
+			// labelDataField3
+			// 
+			this.labelDataField3.AutoSize = true;
+			this.labelDataField3.Location = new global::System.Drawing.Point(744, 350);
+			this.labelDataField3.Name = "labelDataField3";
+			// 
+			// comboBoxDataField3
+			// 
+			this.comboBoxDataField3.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxDataField3.Location = new global::System.Drawing.Point(744, 370);
+			this.comboBoxDataField3.Name = "comboBoxDataField3";
+			this.comboBoxDataField3.Size = new global::System.Drawing.Size(200, 21);
+			this.comboBoxDataField3.TabIndex = 5;
+			this.comboBoxDataField3.SelectedIndexChanged += new global::System.EventHandler(this.comboBoxDataField3_SelectedIndexChanged);
+			// 
+			// comboBoxFitnessAutoLap
+			// 
+			this.comboBoxFitnessAutoLap.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.comboBoxFitnessAutoLap.Location = new global::System.Drawing.Point(744, 450);
+			this.comboBoxFitnessAutoLap.Name = "comboBoxFitnessAutoLap";
+			this.comboBoxFitnessAutoLap.Size = new global::System.Drawing.Size(110, 21);
+			this.comboBoxFitnessAutoLap.TabIndex = 6;
+			// 
+			// numericUpDownFitnessAutoLapDistance
+			// 
+			this.numericUpDownFitnessAutoLapDistance.DecimalPlaces = 2;
+			this.numericUpDownFitnessAutoLapDistance.Increment = new decimal(new int[] {
+			1,
+			0,
+			0,
+			65536});
+			this.numericUpDownFitnessAutoLapDistance.Location = new global::System.Drawing.Point(864, 450);
+			this.numericUpDownFitnessAutoLapDistance.Maximum = new decimal(new int[] {
+			1000,
+			0,
+			0,
+			0});
+			this.numericUpDownFitnessAutoLapDistance.Name = "numericUpDownFitnessAutoLapDistance";
+			this.numericUpDownFitnessAutoLapDistance.Size = new global::System.Drawing.Size(80, 20);
+			this.numericUpDownFitnessAutoLapDistance.TabIndex = 7;
+			this.numericUpDownFitnessAutoLapDistance.ValueChanged += new global::System.EventHandler(this.numericUpDownFitnessAutoLapDistance_ValueChanged);
+			// 
+			// WatchConfigurator
+			// 
+			this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new global::System.Drawing.Size(956, 512);
+			this.Controls.Add(this.treeViewDataPages);
+			this.Controls.Add(this.displayDataPages);
+			this.Controls.Add(this.labelDataPageType);
+			this.Controls.Add(this.comboBoxDataPageType);
+			this.Controls.Add(this.labelDataField1);
+			this.Controls.Add(this.comboBoxDataField1);
+			this.Controls.Add(this.labelDataField2);
+			this.Controls.Add(this.comboBoxDataField2);
+			this.Controls.Add(this.labelDataField3);
+			this.Controls.Add(this.comboBoxDataField3);
+			this.Controls.Add(this.comboBoxFitnessAutoLap);
+			this.Controls.Add(this.numericUpDownFitnessAutoLapDistance);
+			this.Name = "WatchConfigurator";
+			this.Text = "WatchConfigurator";
+			this.contextMenuDataPages.ResumeLayout(false);
+			((global::System.ComponentModel.ISupportInitialize)(this.numericUpDownFitnessAutoLapDistance)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+		private void updateUIData()
+		{
+			activeDataPage = null;
+			updateDataPageTreeView();
+			updateWatchDisplay();
+			updateWatchConfigFields();
+			comboBoxFitnessAutoLap.SelectedValue = activeProfile.settings.FitProfileAutoLap;
+			numericUpDownFitnessAutoLapDistance.Value = activeProfile.settings.FitProfileAutoLapDist.Value / 1000m;
+			numericUpDownFitnessAutoLapDistance.Enabled = activeProfile.settings.FitProfileAutoLap == Settings.FitProfileAutoLapEnum.DISTANCE;
+		}
+		private void loadFitnessAutoLapTypes(global::System.Windows.Forms.ComboBox box)
+		{
+			Dictionary<Settings.FitProfileAutoLapEnum, string> autoLapTypes = new Dictionary<Settings.FitProfileAutoLapEnum, string>();
+			foreach (Settings.FitProfileAutoLapEnum autoLapType in Enum.GetValues(typeof(Settings.FitProfileAutoLapEnum)))
+			{
+				autoLapTypes.Add(autoLapType, UIDataTranslator.translateEnum(autoLapType));
+			}
+			box.DataSource = new BindingSource(autoLapTypes, null);
+			box.DisplayMember = "Value";
+			box.ValueMember = "Key";
+		}
 		private void comboBoxFitnessAutoLap_SelectedIndexChanged(object sender, global::System.EventArgs e)
 		{
 			ComboBox box = (ComboBox)sender;
@@ -189,7 +423,11 @@ namespace CyveZa
 		}
 		private void updateDataPageTreeView()
 		{
+			// Mono selects other nodes while it clears the tree; the pages those selections would
+			// show are gone, so they must not reach the page selection handler.
+			treeViewDataPages.AfterSelect -= treeViewDataPages_AfterSelect;
 			treeViewDataPages.Nodes.Clear();
+			treeViewDataPages.AfterSelect += treeViewDataPages_AfterSelect;
 			TreeNode trackingNode = new TreeNode("Tracking data pages");
 			for (int index = 0; index < activeProfile.settings.DataPageList.Count; index++)
 			{
