@@ -23,10 +23,10 @@ namespace System.Management
             if (path != null && File.Exists(path))
             {
                 string[] lines = File.ReadAllLines(path);
+                string[] names = lines.Length > 0 ? lines[0].Split('\t') : new string[0];
 
                 for (int line = 1; line < lines.Length; line++)
                 {
-                    string[] names = lines[0].Split('\t');
                     string[] cells = lines[line].Split('\t');
                     ManagementObject device = new ManagementObject();
 
