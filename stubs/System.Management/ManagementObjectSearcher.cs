@@ -9,9 +9,13 @@ using System.IO;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         public ManagementObjectSearcher(string queryString)
+        {
+        }
+
+        public void Dispose()
         {
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using Dorleren.Watch.Configuration;
 using Xunit;
 using Field = Dorleren.Watch.Configuration.DataPage.DataPageFieldEnum;
@@ -91,6 +92,18 @@ namespace WatchConfigurator.Tests
             Assert.Equal(Settings.BacklightTimeoutEnum.STAYS_ON, profile.settings.BacklightTimeout);
             Assert.Equal(Settings.MsgVibrateEnum.TONE, profile.settings.MsgVibrate);
             Assert.Equal("SETUP WAYPOINTS MOB", string.Join(" ", profile.settings.MainMenu));
+
+            profile = Read("<Profile><Settings><MainMenu/><KeyTone>OFF</KeyTone></Settings></Profile>");
+            Assert.Equal(Settings.KeyToneEnum.OFF, profile.settings.KeyTone);
+        }
+
+        [Fact]
+        public void ClosesTheFileAlsoWhenParsingThrows()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "<Profile><Settings><MsgTone>LOUD</MsgTone></Settings></Profile>");
+            Assert.Throws<ArgumentException>(() => Profile.CreateFromXML(path));
+            new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Fact]
@@ -99,6 +112,21 @@ namespace WatchConfigurator.Tests
             Profile profile = Read("<Profile><KeyTone>OFF</KeyTone></Profile>");
             Assert.Equal(Settings.KeyToneEnum.ON, profile.settings.KeyTone);
             Assert.Equal("SETUP", string.Join(" ", profile.settings.MainMenu));
+        }
+    }
+
+    public class SettingsTests
+    {
+        [Fact]
+        public void SpheroidCodesReadBackAsWritten()
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(Settings));
+            foreach (Settings.SpheroidIdxEnum spheroid in new[] { Settings.SpheroidIdxEnum.AIRY, Settings.SpheroidIdxEnum.MODIFIED_AIRY })
+            {
+                StringWriter writer = new StringWriter();
+                serializer.Serialize(writer, new Settings { SpheroidIdx = spheroid });
+                Assert.Equal(spheroid, ((Settings)serializer.Deserialize(new StringReader(writer.ToString()))).SpheroidIdx);
+            }
         }
     }
 
@@ -134,8 +162,8 @@ namespace WatchConfigurator.Tests
                 Assert.Equal(new[] { "0001F2 First watch", "0002E3 Second watch" },
                              DorlerenWatch.DetectWatches().Select(w => w.DeviceID + " " + w.Description));
 
-                File.AppendAllText(path, "Watch\tDorleren\tUSB#A#B\tShort ID\n");
-                Assert.Throws<IndexOutOfRangeException>(() => DorlerenWatch.DetectWatches());
+                File.AppendAllText(path, "Watch\tDorleren\tUSBSTOR\\DISK&VEN_D\\0003A4&0\tThird watch\n");
+                Assert.Equal("0003A4 Third watch", DorlerenWatch.DetectWatches().Select(w => w.DeviceID + " " + w.Description).Last());
             }
             finally
             {

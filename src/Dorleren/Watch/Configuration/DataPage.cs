@@ -44,8 +44,8 @@ namespace Dorleren.Watch.Configuration
             DUAL_GRID,
         }
         /// <summary>
-        /// Serialization uses only the Name text. Casts from int use the numeric value, so the two
-        /// paths depend on different numbers.
+        /// Serialization uses only the Name text. Casts from int use the numeric value, so each
+        /// member keeps the two the same.
         /// </summary>
         public enum DataPageNameEnum
         {
@@ -74,7 +74,7 @@ namespace Dorleren.Watch.Configuration
             [XmlEnum(Name = "13")]
             HEART_RATE = 13,
             [XmlEnum(Name = "224")]
-            UNKNOWN_224 = 244,
+            UNKNOWN_224 = 224,
             [XmlEnum(Name = "959")]
             UNKNOWN_959 = 959,
             [XmlEnum(Name = "1575")]

@@ -19,9 +19,10 @@ namespace Dorleren.Watch.Configuration
 
         public DorlerenWatch(String DeviceID, String Description)
         {
-            // Keeps the fifth '#'-separated part up to its first '&'. An ID with fewer than five
-            // parts throws IndexOutOfRangeException.
-            this.DeviceID = DeviceID.Split(new[] { '#' })[4].Split(new[] { '&' })[0];
+            // Keeps the fifth '#'-separated part up to its first '&'. An ID with fewer than five such
+            // parts, as a PnP ID with backslash separators, keeps the part after its last backslash.
+            String[] parts = DeviceID.Split(new[] { '#' });
+            this.DeviceID = (parts.Length > 4 ? parts[4] : DeviceID.Substring(DeviceID.LastIndexOf('\\') + 1)).Split(new[] { '&' })[0];
 
             this.Description = Description;
         }
@@ -52,8 +53,9 @@ namespace Dorleren.Watch.Configuration
                 }
             }
 
-            // Releases the WMI objects. The searcher itself is not disposed.
+            // Releases the WMI objects and the searcher.
             collection.Dispose();
+            searcher.Dispose();
 
             return list;
         }

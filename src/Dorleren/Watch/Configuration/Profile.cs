@@ -22,10 +22,8 @@ namespace Dorleren.Watch.Configuration
             settings.IgnoreComments = true;
             settings.IgnoreWhitespace = true;
 
-            // The reader is never closed here, so the file stays open until the reader is
-            // collected.
-            XmlReader reader = XmlReader.Create(path, settings);
-
+            // Disposing the reader closes the file, also when parsing throws.
+            using (XmlReader reader = XmlReader.Create(path, settings))
             // read until settings section
             if (reader.ReadToFollowing("Settings"))
             {
@@ -73,6 +71,12 @@ namespace Dorleren.Watch.Configuration
 
                         case "MainMenu":
                             {
+                                // An empty <MainMenu/> has no items and no end tag to step past.
+                                if (reader.IsEmptyElement)
+                                {
+                                    reader.Read();
+                                    break;
+                                }
                                 // After this Read the reader sits on the first MmItem. Items are
                                 // appended to whatever MainMenu already holds.
                                 reader.Read(); // read first MmItem

@@ -1749,7 +1749,7 @@ namespace Dorleren.Watch.Configuration
 
         public enum SpheroidIdxEnum
         {
-            [XmlEnum(Name = "1")]
+            [XmlEnum(Name = "0")]
             AIRY = 0x00,
             [XmlEnum(Name = "2")]
             AUSTRALIAN_NATL = 0x01,

@@ -275,12 +275,14 @@ namespace Dorleren.Watch.Configuration
         {
             Bitmap bmp = null;
             Assembly asm = Assembly.GetExecutingAssembly();
-            Stream stream = asm.GetManifestResourceStream(path);
-
+            using(Stream stream = asm.GetManifestResourceStream(path))
             if(stream != null)
             {                
-                bmp = new Bitmap(stream);
-                bmp = transformBitmap(bmp);
+                // The tinted copy holds its own pixels, so the source and its stream are freed.
+                using(Bitmap source = new Bitmap(stream))
+                {
+                    bmp = transformBitmap(source);
+                }
             }
 
             return bmp;
