@@ -39,23 +39,28 @@ namespace Dorleren.Watch.Configuration
 
             ManagementObjectCollection collection = searcher.Get();
 
-            foreach (ManagementObject device in collection)
+            try
             {
-                // Devices with a null Manufacturer are skipped.
-                Object val = device.Properties["Manufacturer"].Value;
-
-                // The match is case-insensitive and on the whole Manufacturer string, so every
-                // device entry the maker reports is listed, not only the watches.
-                if (val != null && val.ToString().Equals("Dorleren", StringComparison.OrdinalIgnoreCase))
+                foreach (ManagementObject device in collection)
                 {
-                    // Throws if DeviceID or Description is null.
-                    list.Add(new DorlerenWatch(device.Properties["DeviceID"].Value.ToString(), device.Properties["Description"].Value.ToString()));
+                    // Devices with a null Manufacturer are skipped.
+                    Object val = device.Properties["Manufacturer"].Value;
+
+                    // The match is case-insensitive and on the whole Manufacturer string, so every
+                    // device entry the maker reports is listed, not only the watches.
+                    if (val != null && val.ToString().Equals("Dorleren", StringComparison.OrdinalIgnoreCase))
+                    {
+                        // Throws if DeviceID or Description is null.
+                        list.Add(new DorlerenWatch(device.Properties["DeviceID"].Value.ToString(), device.Properties["Description"].Value.ToString()));
+                    }
                 }
             }
-
-            // Releases the WMI objects and the searcher.
-            collection.Dispose();
-            searcher.Dispose();
+            finally
+            {
+                // Releases the WMI objects and the searcher, also when a device above throws.
+                collection.Dispose();
+                searcher.Dispose();
+            }
 
             return list;
         }

@@ -153,11 +153,12 @@ namespace Dorleren.Watch.Configuration
 
         /// <summary>
         /// DisplayType must be set before the bitmaps are loaded, because transformBitmap picks its
-        /// tint from it. Every page bitmap is reloaded whenever the model changes.
+        /// tint from it. Every page bitmap is freed and reloaded whenever the model changes.
         /// </summary>
         public void SetDisplayType(DisplayTypeEnum type)
         {
             DisplayType = type;
+            disposeBitmaps();
             loadBackground();
             loadPreDefinedFieldBitmaps();
             loadCustomFieldBitmaps();
@@ -408,6 +409,33 @@ namespace Dorleren.Watch.Configuration
             }
         }
 
+        /// <summary>
+        /// Frees the background and the page bitmaps. The dictionaries are cleared by their loaders.
+        /// </summary>
+        private void disposeBitmaps()
+        {
+            if(background != null)
+            {
+                background.Dispose();
+            }
+
+            foreach(Bitmap bmp in preDefinedBitmaps.Values)
+            {
+                if(bmp != null)
+                {
+                    bmp.Dispose();
+                }
+            }
+
+            foreach(Dictionary<int, Bitmap> variants in customFieldBitmaps.Values)
+            {
+                foreach(Bitmap bmp in variants.Values)
+                {
+                    bmp.Dispose();
+                }
+            }
+        }
+
         #region Component Designer generated code
         /// <summary> 
         /// Required designer variable.
@@ -422,6 +450,10 @@ namespace Dorleren.Watch.Configuration
             if( disposing && (components != null) )
             {
                 components.Dispose();
+            }
+            if( disposing )
+            {
+                disposeBitmaps();
             }
             base.Dispose(disposing);
         }
