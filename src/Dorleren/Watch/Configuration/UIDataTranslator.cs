@@ -443,7 +443,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate(Settings.FITActivityEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.FITActivityEnum.OTHER:
@@ -471,7 +471,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate(Settings.FitProfileAutoLapEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.FitProfileAutoLapEnum.OFF:
@@ -502,7 +502,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.AlertNotificationSettingsEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.AlertNotificationSettingsEnum.TONE:
@@ -542,7 +542,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.HoldHotKeySettingsEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.HoldHotKeySettingsEnum.OFF:
@@ -604,7 +604,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.DataPageHotKeySettingsEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.DataPageHotKeySettingsEnum.TIME:
@@ -670,7 +670,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.DistanceUnitSettingsEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.DistanceUnitSettingsEnum.FEET:
@@ -718,7 +718,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.SpeedUnitSettingsEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.SpeedUnitSettingsEnum.KM_H:
@@ -762,7 +762,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.OffOnEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.OffOnEnum.OFF:
@@ -792,7 +792,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.MsgToneEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.MsgToneEnum.TONE:
@@ -834,7 +834,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.MsgVibrateEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.MsgVibrateEnum.TONE:
@@ -877,7 +877,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.KeyToneEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.KeyToneEnum.OFF:
@@ -907,7 +907,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.BacklightTimeoutEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.BacklightTimeoutEnum.STAYS_ON:
@@ -960,7 +960,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.AutoLightEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.AutoLightEnum.OFF:
@@ -996,7 +996,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.MmItemEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.MmItemEnum.POIS:
@@ -1183,7 +1183,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.TimeZoneEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 // The fall-through group has to contain every member of TimeZoneEnum, because the
@@ -1267,7 +1267,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate(Settings.TimePageLayoutEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.TimePageLayoutEnum.HH_MM:
@@ -1309,7 +1309,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.TimePageIconsEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.TimePageIconsEnum.HIDE:
@@ -1339,7 +1339,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.TimePageDataEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.TimePageDataEnum.NONE_DAY_DD:
@@ -1393,7 +1393,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.TimeFormatEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.TimeFormatEnum.TIME_24_HOURS:
@@ -1423,7 +1423,7 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private static string translate( Settings.SecondsStyleEnum e)
         {
-            var result = default(string);
+            String result = null;
             switch (e)
             {
                 case Settings.SecondsStyleEnum.NONE:
