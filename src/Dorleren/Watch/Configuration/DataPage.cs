@@ -575,8 +575,7 @@ namespace Dorleren.Watch.Configuration
             // field values for the old page type.
             set
             {
-                PageTypeEnum type = (PageTypeEnum)value;
-                switch (type)
+                switch (value)
                 {
                     // TIME is the only pre-defined page that passes NONE and sets
                     // DataPageCustomIdx to TIME. Because the type is PRE_DEFINED, the stored
