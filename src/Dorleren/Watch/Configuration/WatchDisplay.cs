@@ -296,11 +296,8 @@ namespace Dorleren.Watch.Configuration
         /// </summary>
         private Bitmap transformBitmap(Bitmap b)
         {
-            Color[] colors;
             Color c;
             Bitmap nb = null;
-
-            colors = b.Palette.Entries;
 
             switch(DisplayType)
             {
@@ -317,7 +314,6 @@ namespace Dorleren.Watch.Configuration
                             // ARGB (200, 175, 30, 30).
                             c = Color.FromArgb(255-c.R, 175, 30, 30);
                             nb.SetPixel(x,y,c);
-                            c = nb.GetPixel(x,y);
                         }
                     }
 
@@ -340,7 +336,6 @@ namespace Dorleren.Watch.Configuration
                             // gives ARGB (200, 0, 0, 0).
                             c = Color.FromArgb(255-c.R, 0, 0, 0);
                             nb.SetPixel(x,y,c);
-                            c = nb.GetPixel(x,y);
                         }
                     }
 
